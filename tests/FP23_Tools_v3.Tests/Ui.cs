@@ -1,0 +1,65 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FP23_Tools_v3.Tests
+{
+    /// <summary>Drives the program's forms the way a user would: events, clicks and dialog answers.</summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static T Get<T>(object owner, string field) => (T)owner.GetType().GetField(field, Any).GetValue(owner);
+
+        /// <summary>Raises a control's own event through its protected On... method.</summary>
+        public static void Raise(Control control, string onMethod, EventArgs args) =>
+            control.GetType().GetMethods(Any).First(m => m.Name == onMethod && m.GetParameters().Length == 1).Invoke(control, new object[] { args });
+
+        /// <summary>Lets the form's timers and messages run until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 5000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!until())
+            {
+                if (watch.ElapsedMilliseconds > milliseconds) return false;
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        public static void Wait(int milliseconds) => Pump(() => false, milliseconds);
+
+        /// <summary>
+        /// Answers every dialog that opens while the returned timer runs: a message box by the
+        /// button captioned <paramref name="button"/>, a save dialog by typing <paramref name="fileName"/>.
+        /// </summary>
+        public static System.Windows.Forms.Timer Answer(string button, string fileName = null)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    if (fileName != null)
+                        dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = fileName;
+                    Answered++;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                }
+            };
+            Answered = 0;
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Dialogs answered since the last call of Answer.</summary>
+        public static int Answered;
+    }
+}
