@@ -76,9 +76,11 @@ namespace FP23_Tools_v3
             foreach (System.IO.DriveInfo dr in drs)
             {
                 // Only removable drives that are ready and carry this exact volume label count as
-                // detectors; reading VolumeLabel on a drive that is not ready would throw, so
-                // IsReady is tested first.
-                if (dr.IsReady && dr.VolumeLabel == "FP23X_FLASH" && dr.DriveType == DriveType.Removable)
+                // detectors, or, under Linux, a drive mounted under a folder named by that label;
+                // reading VolumeLabel on a drive that is not ready would throw, so IsReady is
+                // tested first.
+                if (dr.IsReady && ((dr.VolumeLabel == "FP23X_FLASH" && dr.DriveType == DriveType.Removable) ||
+                                   Path.GetFileName(dr.Name) == "FP23X_FLASH"))
                 {
                     // The drive root (for example "E:\") is stored by list position, so the list
                     // index picked by a double click maps straight back to this array.
@@ -166,7 +168,7 @@ namespace FP23_Tools_v3
             // mode. Other exceptions, such as an access denial, propagate to the caller.
             try
             {
-                configFile = new FileStream(path+"CONFIG.F23", FileMode.Open, FileAccess.Read);
+                configFile = new FileStream(Path.Combine(path, "CONFIG.F23"), FileMode.Open, FileAccess.Read);
             }
             catch (IOException)
             {

@@ -38,10 +38,15 @@ namespace FP23_Tools_v3.Tests
         public static void Wait(int milliseconds) => Pump(() => false, milliseconds);
 
         /// <summary>
-        /// Answers every dialog that opens while the returned timer runs: a message box by the
-        /// button captioned <paramref name="button"/>, a save dialog by typing <paramref name="fileName"/>.
+        /// While the returned timer runs, answers the dialogs that open, in turn, by the buttons
+        /// captioned <paramref name="buttons"/> (the last one for any further dialog).
         /// </summary>
-        public static System.Windows.Forms.Timer Answer(string button, string fileName = null)
+        public static System.Windows.Forms.Timer Answer(params string[] buttons) => Answer(null, buttons);
+
+        /// <summary>Answers a save dialog by typing the file name and clicking Save.</summary>
+        public static System.Windows.Forms.Timer SaveAs(string fileName) => Answer(fileName, new[] { "Save" });
+
+        static System.Windows.Forms.Timer Answer(string fileName, string[] buttons)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -50,8 +55,7 @@ namespace FP23_Tools_v3.Tests
                 {
                     if (fileName != null)
                         dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = fileName;
-                    Answered++;
-                    dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                    dialog.Controls.OfType<Button>().First(b => b.Text == buttons[Math.Min(Answered++, buttons.Length - 1)]).PerformClick();
                 }
             };
             Answered = 0;
