@@ -257,6 +257,8 @@ namespace FP23_Tools_v3
             NumOfDigPlaces_value.Text = SensorFile.NumOfDigPlaces.ToString();
             MinimalTemp_value.Text = SensorFile.MinimalTemp.ToString();
             MaximalTemp_value.Text = SensorFile.MaximalTemp.ToString();
+            // Профиль прочитан, его изменения можно сохранить
+            SaveSensorSettings_button.Enabled = true;
         }      
         /// <summary>
         /// Сохранение изменений в табличке
@@ -276,6 +278,21 @@ namespace FP23_Tools_v3
             SensorFile.MaximalConc = float.Parse(MaximalConc_value.Text);
             SensorFile.MinimalTemp = Int16.Parse(MinimalTemp_value.Text);
             SensorFile.MaximalTemp = UInt16.Parse(MaximalTemp_value.Text);
+
+            // Записываем значения обратно в файл сенсора в порядке чтения; заголовок и строки после
+            // значений остаются как прочитаны, концентрации снова целые, умноженные на делитель.
+            float[] values = { SensorFile.SensorID, SensorFile.VoltageZero, SensorFile.VoltageConc,
+                               SensorFile.SettingConc * SensorFile.Divider, SensorFile.Threshold_1 * SensorFile.Divider,
+                               SensorFile.Threshold_2 * SensorFile.Divider, SensorFile.Threshold_3 * SensorFile.Divider,
+                               SensorFile.MaximalConc * SensorFile.Divider, SensorFile.NumOfDigPlaces,
+                               SensorFile.MinimalTemp, SensorFile.MaximalTemp };
+            for (int i = 0; i < values.Length; i++)
+            {
+                line[1 + i] = ((int)Math.Round(values[i])).ToString();
+            }
+            string[] text = new string[Math.Max((int)strCount, values.Length + 1)];
+            Array.Copy(line, text, text.Length);
+            File.WriteAllLines(System.Environment.CurrentDirectory + "\\SensorFiles\\" + SensorID.ToString() + ".cal", text);
         }
 
         /// <summary>

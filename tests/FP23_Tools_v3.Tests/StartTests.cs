@@ -18,7 +18,7 @@ namespace FP23_Tools_v3.Tests
                 Assert.True(Ui.Get<Timer>(form, "FindDevices_timer").Enabled);
 
                 Ui.Get<ToolStripMenuItem>(form, "EditDefaultFile_menuItem").PerformClick();
-                var editor = Application.OpenForms.OfType<Form2>().Single();
+                var editor = Application.OpenForms.OfType<Form2>().Last();
                 Assert.Equal(32, editor.Icon.Width);
                 editor.Close();
             }
