@@ -170,10 +170,9 @@ namespace FP23_Tools_v3
             Temperature_value.Text = String.Format("{0:F2}", (float)measData.Temperature / (float)100);
             Voltage_value.Text = String.Format("{0:F1}", (float)measData.Voltage / (float)10);
 
-            // Rolling history: once the count reaches 999 it stays there and every older sample
-            // shifts left by one, so slot 999 always takes the newest reading. Each call therefore
-            // costs a 999-element copy once the buffer is full.
-            chartSize++;
+            // Rolling history: once the buffer is full every older sample shifts left by one, so
+            // slot 999 always takes the newest reading. Each call therefore costs a 999-element
+            // copy once the buffer is full.
             if (chartSize > chartBuf.Length - 1)
             {
                 chartSize = (uint)(chartBuf.Length - 1);
@@ -183,10 +182,10 @@ namespace FP23_Tools_v3
                 }
             }
 
-            // The newest sample is written at index chartSize, but the plot loop below stops
-            // before chartSize, so the point just stored is not drawn until the next call. The
-            // first call stores at index 1 and leaves index 0 at zero.
+            // The newest sample is written at index chartSize, the first one at index 0, and the
+            // plot loop below draws every stored sample, the newest included.
             chartBuf[chartSize] = (float)measData.Voltage / (float)10;
+            chartSize++;
 
             Voltage_chart.Series[0].Points.Clear();
 

@@ -481,6 +481,7 @@ namespace FP23_Tools_v3
             // Устанавливаем номер прибора, если он записан в файле
             if (data.Length > 32)
             {
+                DeviceID_value.Enabled = true;
                 // Проверяем что длина не нулевая или слишком большая
                 if ((data[32] == 0) || (data[32] > 31))
                 {
@@ -504,8 +505,8 @@ namespace FP23_Tools_v3
             {
                 // Сброшена структура конфигурации, номер стандартный
                 ConfigDevice.DeviceID = Encoding.ASCII.GetBytes("XXXXXXXXXX");
-                // Only this branch disables the ID box; nothing here re-enables it for a later
-                // file that carries an ID.
+                // Only this branch disables the ID box; a later file that carries the ID field
+                // enables it again.
                 DeviceID_value.Enabled = false;
             }
 
