@@ -67,7 +67,7 @@ namespace FP23_Tools_v3.Tests
                 var id = session.Get<TextBox>("DeviceID_value");
                 Assert.False(id.Enabled);
                 Detector.Run("stop");
-                Assert.True(Ui.Pump(() => session.List.Enabled && session.List.Items.Count == 0));
+                Assert.True(Ui.Pump(() => session.Searching && session.List.Items.Count == 0));
                 Detector.Run("start");              // a detector with the ID field in its config
                 Assert.True(Ui.Pump(() => session.List.Items.Count == 1));
                 session.DoubleClick();

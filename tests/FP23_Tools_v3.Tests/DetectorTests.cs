@@ -53,10 +53,7 @@ namespace FP23_Tools_v3.Tests
             using (var session = new Session(connect: false, prepare: () => File.Delete(Path.Combine(Detector.Mount, "CONFIG.F23"))))
             {
                 session.DoubleClick();
-                Assert.False(session.Tabs.Visible);
-                Assert.True(session.List.Enabled);
-                Assert.True(session.Get<Timer>("FindDevices_timer").Enabled);
-                Assert.False(session.Get<Timer>("Exchange_timer").Enabled);
+                Assert.True(session.Searching);
             }
         }
 
@@ -111,10 +108,7 @@ namespace FP23_Tools_v3.Tests
             using (var session = new Session())
             {
                 Detector.Run("stop");
-                Assert.True(Ui.Pump(() => !session.Tabs.Visible && session.List.Items.Count == 0));
-                Assert.True(session.List.Enabled);
-                Assert.False(session.Get<Timer>("Exchange_timer").Enabled);
-                Assert.True(session.Get<Timer>("FindDevices_timer").Enabled);
+                Assert.True(Ui.Pump(() => session.Searching && session.List.Items.Count == 0));
             }
         }
 

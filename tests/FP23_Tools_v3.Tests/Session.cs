@@ -25,6 +25,8 @@ namespace FP23_Tools_v3.Tests
 
         public ListBox List => Get<ListBox>("DevicesList_lixtBox");
         public TabControl Tabs => Get<TabControl>("tabControl1");
+        /// <summary>Search mode: no tabs shown, the list open to a choice, only the search timer running.</summary>
+        public bool Searching => !Tabs.Visible && List.Enabled && Get<Timer>("FindDevices_timer").Enabled && !Get<Timer>("Exchange_timer").Enabled;
         public T Get<T>(string name) => Ui.Get<T>(Form, name);
         public T Sensor<T>(int slot, string name) => Ui.Get<T>(Get<FP23_Sensor>("fP23_Sensor" + (slot + 1)), name);
 
