@@ -39,7 +39,7 @@ namespace FP23_Tools_v3
                     foreach (String line in File.ReadAllLines("/proc/mounts"))
                     {
                         String[] field = line.Split(' ');
-                        if (field.Length > 1 && field[1] == path.TrimEnd('/'))
+                        if (field[1] == path.TrimEnd('/'))
                         {
                             volume = new FileStream(field[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
                             break;

@@ -49,7 +49,5 @@ namespace FP23_Tools_v3.Tests
                 volume.Flush(true);
             }
         }
-
-        public static int Word(byte[] sector, int offset) => (short)(sector[offset] | sector[offset + 1] << 8);
     }
 }
