@@ -21,12 +21,7 @@ namespace FP23_Tools_v3.Tests
                 .Concat(values.SelectMany(v => new[] { (byte)v, (byte)(v >> 8) })).ToArray();
         }
 
-        static void SlotOneInSettingMode()
-        {
-            byte[] bank2 = Detector.Sector(Detector.Bank2);
-            bank2[88] = 0x01;
-            Detector.Write(Detector.Bank2, bank2);
-        }
+        static void SlotOneInSettingMode() => Detector.Write(Detector.Bank2, 88, 0x01);
 
         static Form2 OpenEditor(Form1 main, int sensorIndex)
         {

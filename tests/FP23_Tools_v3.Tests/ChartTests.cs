@@ -20,10 +20,7 @@ namespace FP23_Tools_v3.Tests
                 int[] voltages = { 1000, 1100, 1250, 900 };
                 foreach (int voltage in voltages)
                 {
-                    byte[] bank2 = Detector.Sector(Detector.Bank2);
-                    bank2[76] = (byte)voltage;
-                    bank2[77] = (byte)(voltage >> 8);
-                    Detector.Write(Detector.Bank2, bank2);
+                    Detector.Write(Detector.Bank2, 76, (byte)voltage, (byte)(voltage >> 8));
                     poll.Invoke(session.Form, new object[] { null, EventArgs.Empty });
                 }
                 var points = session.Sensor<Chart>(0, "Voltage_chart").Series[0].Points;

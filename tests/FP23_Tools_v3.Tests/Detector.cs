@@ -40,8 +40,11 @@ namespace FP23_Tools_v3.Tests
             return data;
         }
 
-        public static void Write(uint address, byte[] data)
+        /// <summary>Overwrites bytes of a sector from <paramref name="offset"/> on, the rest kept.</summary>
+        public static void Write(uint address, int offset, params byte[] bytes)
         {
+            byte[] data = Sector(address);
+            bytes.CopyTo(data, offset);
             using (var volume = Volume())
             {
                 volume.Seek(address * 512L, SeekOrigin.Begin);

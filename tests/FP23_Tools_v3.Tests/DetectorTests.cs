@@ -152,9 +152,7 @@ namespace FP23_Tools_v3.Tests
             using (var session = new Session(prepare: () =>
             {
                 File.WriteAllBytes(Path.Combine(Detector.Mount, "CONFIG.F23"), File.ReadAllBytes(Path.Combine(Detector.Mount, "CONFIG.F23")).Select((b, i) => i == 8 ? (byte)0x92 : b).ToArray());
-                byte[] bank2 = Detector.Sector(Detector.Bank2);
-                bank2[72] = 0;                                                  // slot 0 out of setting mode
-                Detector.Write(Detector.Bank2, bank2);
+                Detector.Write(Detector.Bank2, 72, 0);                          // slot 0 out of setting mode
             }))
             {
                 session.Select(1);
@@ -179,9 +177,7 @@ namespace FP23_Tools_v3.Tests
                 AssertStarts(Command(1, 3), time);
                 Assert.InRange(new DateTime(2000 + time[10], time[9], time[8], time[4], time[5], time[6]), now.AddSeconds(-2), now.AddSeconds(2));
 
-                byte[] bank1 = Detector.Sector(Detector.Bank1);
-                bank1[331] = 1;                                                 // alarm reported off
-                Detector.Write(Detector.Bank1, bank1);
+                Detector.Write(Detector.Bank1, 331, 1);                         // alarm reported off
                 Assert.True(Ui.Pump(() => session.Get<Button>("ChangeStateSound_button").Text == "Включить сигнализацию"));
                 AssertStarts(Command(1, 8, 0xFF), session.Click("ChangeStateSound_button"));
             }
