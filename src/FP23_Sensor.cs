@@ -421,17 +421,17 @@ namespace FP23_Tools_v3
         {
             char c = e.KeyChar;
 
-            // Only digits, comma, period and backspace (code 8) get through. A period is rewritten
-            // to a comma just below, so float.Parse later must accept a comma as the decimal
-            // separator in the current culture.
+            // Only digits, comma, period and backspace (code 8) get through. A period or a comma is
+            // rewritten just below to the decimal separator of the current culture, the one
+            // float.Parse later accepts.
             if ((c < '0' || c > '9') && (c != ',') && (c != '.') && (c != 8))
             {
                 e.Handled = true;
             }
 
-            if (c == '.')
+            if (c == '.' || c == ',')
             {
-                e.KeyChar = ',';
+                e.KeyChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
             }
         }
 

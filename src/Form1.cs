@@ -493,6 +493,7 @@ namespace FP23_Tools_v3
                     // Записываем длину номера
                     ConfigDevice.DeviceIDLength = data[32];
                     // Записываем номер как есть
+                    ConfigDevice.DeviceID = new byte[ConfigDevice.DeviceIDLength];
                     for( int i=0;i< ConfigDevice.DeviceIDLength; i++)
                     {
                         // With a file shorter than 33 + length bytes, this read runs past the end
@@ -788,9 +789,9 @@ namespace FP23_Tools_v3
             // Временные массивы для работ со страницами конфигурации
             Byte[] type_sensor = new Byte[4];
             StreamReader monitor_stream;
-            // lines holds 257 entries because the first line of a .cal file is skipped; up to 256
-            // values follow it and fill val.
-            String[] lines = new String[257];
+            // lines holds 252 entries because the first line of a .cal file is skipped; up to 251
+            // values follow it, as many as fit the 512-byte sector from byte 10.
+            String[] lines = new String[252];
             int num_of_line = 0; ;
             Int16[] val = new Int16[256];
 
@@ -855,12 +856,20 @@ namespace FP23_Tools_v3
                                 // SensorFiles\<type in decimal>.cal under the current directory;
                                 // for example type 0x92 reads "146.cal".
                                 if (type_sensor[i] != 0x30){
-                                    // Открываем нужный профиль калибровки
-                                    monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[i].ToString() + ".cal");
+                                    // Открываем нужный профиль калибровки, без него запись прерываем
+                                    try
+                                    {
+                                        monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[i].ToString() + ".cal");
+                                    }
+                                    catch (IOException ex)
+                                    {
+                                        MessageBox.Show("Не удалось открыть профиль калибровки!\n" + ex.Message);
+                                        return;
+                                    }
 
                                     // Читаем профиль калибровки
                                     num_of_line = 0;
-                                    // Reading stops at end of file or after 257 lines, whichever
+                                    // Reading stops at end of file or after 252 lines, whichever
                                     // comes first.
                                     while (num_of_line < lines.Length && (lines[num_of_line] = monitor_stream.ReadLine()) != null) { num_of_line++; }
                                     monitor_stream.Close();
@@ -926,7 +935,8 @@ namespace FP23_Tools_v3
                             default: USB_TxData[8] = 0x03;  break;
                         }
 
-                        USB_TxData[9] = (Byte)(BoardSubType_comboBox.SelectedIndex);
+                        // Пока подтип не выбран в списке, записываем прочитанный из конфигурации
+                        USB_TxData[9] = (Byte)(BoardSubType_comboBox.SelectedIndex < 0 ? ConfigDevice.SubTypeOfSensorBoard : BoardSubType_comboBox.SelectedIndex);
 
                         // Записываем смещения по Х и Y
                         USB_TxData[10] = (Byte)DisplayOffsetX_value.Value;
@@ -976,8 +986,9 @@ namespace FP23_Tools_v3
                         }
 
                         // Записываем учетный номер прибора
-                        USB_TxData[16]= 10;
                         id_memory = Encoding.ASCII.GetBytes(DeviceID_value.Text);
+                        // Конфигурация хранит номер не длиннее 31 символа
+                        USB_TxData[16] = (Byte)Math.Min(id_memory.Length, 31);
                         for (i = 0; i < USB_TxData[16]; i++)
                         {
                             USB_TxData[17 + i] = id_memory[i];
@@ -1033,7 +1044,15 @@ namespace FP23_Tools_v3
                     if (dialogResult == DialogResult.Yes)
                     {
                         // Открываем нужный профиль калибровки
-                        monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                        try
+                        {
+                            monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                        }
+                        catch (IOException ex)
+                        {
+                            MessageBox.Show("Не удалось открыть профиль калибровки!\n" + ex.Message);
+                            return;
+                        }
 
                         // Читаем профиль калибровки
                         num_of_line = 0;
@@ -1123,7 +1142,15 @@ namespace FP23_Tools_v3
                     }
 
                     // Читаем профиль калибровки нужного сенсора
-                    monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                    try
+                    {
+                        monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                    }
+                    catch (IOException ex)
+                    {
+                        MessageBox.Show("Не удалось открыть профиль калибровки!\n" + ex.Message);
+                        return;
+                    }
 
                     // Читаем профиль калибровки
                     num_of_line = 0;
@@ -1191,26 +1218,34 @@ namespace FP23_Tools_v3
                     int thisDataBlockSize = 0;
                     
 
-                    // Создаем выходной файл
-                    FileStream fileout = new FileStream(SaveFileTxtDialog.FileName, FileMode.Create, FileAccess.Write);
-
-                    // Вычитываем данные блоками до тех пор, пока не получим пустой
-                    do
+                    try
                     {
-                        readedBytes += thisDataBlockSize;
-                        thisDataBlockSize = filein.Read(fileStorage, 0, 512);
-                        fileout.Write(fileStorage, 0, thisDataBlockSize);
+                        // Создаем выходной файл, он закрывается и при ошибке
+                        using (FileStream fileout = new FileStream(SaveFileTxtDialog.FileName, FileMode.Create, FileAccess.Write))
+                        {
+                            // Вычитываем данные блоками до тех пор, пока не получим пустой
+                            do
+                            {
+                                readedBytes += thisDataBlockSize;
+                                thisDataBlockSize = filein.Read(fileStorage, 0, 512);
+                                fileout.Write(fileStorage, 0, thisDataBlockSize);
 
-                        // The sum of block sizes equals the file length, so the bar stays within
-                        // the Maximum set above.
-                        ReadStorageData_progress.Value += thisDataBlockSize;
-                        this.Text = "FP23 Tools (ver. 3.0) - Чтение файла модуля накопления: " + readedBytes.ToString() + "/" + filein.Length.ToString();
+                                // The sum of block sizes equals the file length, so the bar stays within
+                                // the Maximum set above.
+                                ReadStorageData_progress.Value += thisDataBlockSize;
+                                this.Text = "FP23 Tools (ver. 3.0) - Чтение файла модуля накопления: " + readedBytes.ToString() + "/" + filein.Length.ToString();
+                            }
+                            while (thisDataBlockSize != 0);
+                        }
                     }
-                    while (thisDataBlockSize != 0);
+                    catch (IOException ex)
+                    {
+                        // Копирование прервано: сообщаем и возвращаем форму обратно
+                        MessageBox.Show("Ошибка чтения файла модуля накопления!\n" + ex.Message);
+                    }
 
-                    // Закрываем  файлы
+                    // Закрываем входной файл
                     filein.Close();
-                    fileout.Close();
 
                     // Убираем счетчик чтения, возвращаем всю форму обратно
                     ReadDeviceConfiguration(devicePath);

@@ -209,7 +209,18 @@ namespace FP23_Tools_v3
             }
                 
             //чтение параметров файла из выбранного сенсора
-            StreamReader sr = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + SensorID.ToString() + ".cal");
+            StreamReader sr;
+            try
+            {
+                sr = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + SensorID.ToString() + ".cal");
+            }
+            catch (IOException ex)
+            {
+                // Без профиля сохранять нечего
+                SaveSensorSettings_button.Enabled = false;
+                MessageBox.Show("Не удалось открыть профиль калибровки!\n" + ex.Message);
+                return;
+            }
 
             strCount = 0;
             //читаем файл построчно и запишем каждую строку в массив line[]
@@ -221,7 +232,7 @@ namespace FP23_Tools_v3
             }
             sr.Close();
             //заполнение массива параметров настройки сенсора
-            for (int i = 0; i < (strCount - 1) ; i++)
+            for (int i = 0; i < ((int)strCount - 1) ; i++)
             {
                 // fileBuf[i] holds file line i + 1. Indices up to 10 are used, so a file needs at
                 // least 12 lines to fill all of them. A line that is not an integer in
@@ -271,20 +282,21 @@ namespace FP23_Tools_v3
             // This must come before the float fields for the same reason as on load: their setters
             // use the divider chosen here.
             SensorFile.NumOfDigPlaces = UInt32.Parse(NumOfDigPlaces_value.Text);
-            SensorFile.SettingConc = float.Parse(SettingConc_value.Text);
-            SensorFile.Threshold_1 = float.Parse(Threshold_1_value.Text);
-            SensorFile.Threshold_2 = float.Parse(Threshold_2_value.Text);
-            SensorFile.Threshold_3 = float.Parse(Threshold_3_value.Text);
-            SensorFile.MaximalConc = float.Parse(MaximalConc_value.Text);
+            // В полях значения уже поделены на делитель, а свойства ждут целые из файла
+            SensorFile.SettingConc = float.Parse(SettingConc_value.Text) * SensorFile.Divider;
+            SensorFile.Threshold_1 = float.Parse(Threshold_1_value.Text) * SensorFile.Divider;
+            SensorFile.Threshold_2 = float.Parse(Threshold_2_value.Text) * SensorFile.Divider;
+            SensorFile.Threshold_3 = float.Parse(Threshold_3_value.Text) * SensorFile.Divider;
+            SensorFile.MaximalConc = float.Parse(MaximalConc_value.Text) * SensorFile.Divider;
             SensorFile.MinimalTemp = Int16.Parse(MinimalTemp_value.Text);
             SensorFile.MaximalTemp = UInt16.Parse(MaximalTemp_value.Text);
 
             // Записываем значения обратно в файл сенсора в порядке чтения; заголовок и строки после
-            // значений остаются как прочитаны, концентрации снова целые, умноженные на делитель.
+            // значений остаются как прочитаны.
             float[] values = { SensorFile.SensorID, SensorFile.VoltageZero, SensorFile.VoltageConc,
-                               SensorFile.SettingConc * SensorFile.Divider, SensorFile.Threshold_1 * SensorFile.Divider,
-                               SensorFile.Threshold_2 * SensorFile.Divider, SensorFile.Threshold_3 * SensorFile.Divider,
-                               SensorFile.MaximalConc * SensorFile.Divider, SensorFile.NumOfDigPlaces,
+                               SensorFile.SettingConc, SensorFile.Threshold_1,
+                               SensorFile.Threshold_2, SensorFile.Threshold_3,
+                               SensorFile.MaximalConc, SensorFile.NumOfDigPlaces,
                                SensorFile.MinimalTemp, SensorFile.MaximalTemp };
             for (int i = 0; i < values.Length; i++)
             {
@@ -309,9 +321,9 @@ namespace FP23_Tools_v3
 
                 e.Handled = true;
 
-            // A typed period is turned into a comma, so the comma is the only decimal separator
-            // that reaches the box.
-            if (e.KeyChar == (char)(46)) e.KeyChar = (char)(44);
+            // A typed period or comma is turned into the decimal separator of the current culture,
+            // the only one that reaches the box and the one float.Parse accepts.
+            if (e.KeyChar == (char)(46) || e.KeyChar == (char)(44)) e.KeyChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
         }
 
         /// <summary>

@@ -100,6 +100,22 @@ namespace FP23_Tools_v3.Tests
                 {
                     Assert.Equal(ProfileCommand(1, 82), session.Click("WriteDefaultCalibration_button").Take(32));
                 }
+
+                // A profile longer than the sector holds sends the 251 values that fit.
+                string original = File.ReadAllText(ProfilePath(82));
+                try
+                {
+                    File.WriteAllLines(ProfilePath(82), new[] { "82" }.Concat(Enumerable.Range(1, 300).Select(v => v.ToString())));
+                    using (Ui.Answer("Yes"))
+                    {
+                        Assert.Equal(new byte[] { 0xBB, 0x75, 1, 7, 1, 0, 0, 0, 0xF6, 1 }.Concat(Enumerable.Range(1, 251).SelectMany(v => new[] { (byte)v, (byte)(v >> 8) })),
+                                     session.Click("WriteDefaultCalibration_button"));
+                    }
+                }
+                finally
+                {
+                    File.WriteAllText(ProfilePath(82), original);
+                }
             }
         }
 

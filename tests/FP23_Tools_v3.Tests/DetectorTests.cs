@@ -131,6 +131,28 @@ namespace FP23_Tools_v3.Tests
         }
 
         [Fact]
+        public void TypedDecimalPointFollowsCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                using (var session = new Session())
+                {
+                    session.Select(1);
+                    var threshold = session.Sensor<TextBox>(0, "Threshold_2_value");
+                    threshold.Text = string.Empty;
+                    Ui.Type(threshold, "0.5");
+                    Assert.Equal(new byte[] { 50, 0 }, session.Click("WriteSettingData_button").Skip(14).Take(2));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void BadThresholdShowsMessageAndWritesNothing()
         {
             using (var session = new Session())
@@ -188,9 +210,10 @@ namespace FP23_Tools_v3.Tests
         {
             using (var session = new Session())
             {
+                session.Get<TextBox>("DeviceID_value").Text = "A17";
                 using (Ui.Answer("Yes", "No")) session.Get<Button>("WriteDeviceConfig_button").PerformClick();
                 byte[] sector = Detector.Sector(Detector.Bank1);
-                AssertStarts(Command(1, 2, 0x50, 0x52, 0x71, 0x30, 3, 0xFF, 12, 4, 1, 0x90, 1, 0, 10).Concat(System.Text.Encoding.ASCII.GetBytes("FP23000123")).ToArray(), sector);
+                AssertStarts(Command(1, 2, 0x50, 0x52, 0x71, 0x30, 3, 0, 12, 4, 1, 0x90, 1, 0, 3, 'A', '1', '7'), sector);
             }
         }
 

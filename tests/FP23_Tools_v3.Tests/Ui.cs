@@ -22,6 +22,13 @@ namespace FP23_Tools_v3.Tests
         public static void Raise(Control control, string onMethod, EventArgs args) =>
             control.GetType().GetMethods(Any).First(m => m.Name == onMethod && m.GetParameters().Length == 1).Invoke(control, new object[] { args });
 
+        /// <summary>Types text into a box key by key, each key a WM_CHAR message through the box's own handling.</summary>
+        public static void Type(TextBox box, string text)
+        {
+            MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", Any);
+            foreach (char key in text) wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+        }
+
         /// <summary>Lets the form's timers and messages run until the condition holds or the time is up.</summary>
         public static bool Pump(Func<bool> until, int milliseconds = 5000)
         {
