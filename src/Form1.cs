@@ -1173,8 +1173,18 @@ namespace FP23_Tools_v3
                     Exchange_timer.Stop();
                     USBMSDevice.CloseUSBMSDevice();
 
-                    // Открываем файл для чтения данных
-                    FileStream filein = new FileStream(devicePath + "\\DATA.TXT", FileMode.Open, FileAccess.Read);
+                    // Открываем файл для чтения данных; без него подключаемся обратно
+                    FileStream filein;
+                    try
+                    {
+                        filein = new FileStream(devicePath + "\\DATA.TXT", FileMode.Open, FileAccess.Read);
+                    }
+                    catch (IOException ex)
+                    {
+                        MessageBox.Show("Не удалось открыть файл модуля накопления!\n" + ex.Message);
+                        ReadDeviceConfiguration(devicePath);
+                        return;
+                    }
 
                     // Маскируем всю неуместную информацию с формы и перетаскиваем счетчик прогресса чтения в видимую область
                     SetDefaultFormDesign();

@@ -232,6 +232,21 @@ namespace FP23_Tools_v3.Tests
                 Assert.True(session.Tabs.Visible);
                 Assert.True(session.Get<Timer>("Exchange_timer").Enabled);
                 Assert.Equal("FP23 Tools (ver. 3.0)", session.Form.Text);
+
+                // Without DATA.TXT: a message, then polling again
+                string data = Path.Combine(Detector.Mount, "DATA.TXT");
+                File.Move(data, data + ".bak");
+                try
+                {
+                    using (Ui.Answer("OK")) session.Get<Button>("ReadStorageDataToFile_button").PerformClick();
+                }
+                finally
+                {
+                    File.Move(data + ".bak", data);
+                }
+                Assert.Equal(1, Ui.Answered);
+                Assert.True(session.Tabs.Visible);
+                Assert.True(session.Get<Timer>("Exchange_timer").Enabled);
             }
         }
     }
