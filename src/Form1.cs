@@ -29,7 +29,7 @@ namespace FP23_Tools_v3
         // Внутренние переменные
         ConfigDeviceFile ConfigDevice;                  // Конфигурационный файл прибора
         bool deviceFound = false;                       // Флаг обнаружения устройства
-        String[] FP23_DeviceType = new String[8];       // Массив обнаруженных устройств
+        String[] FP23_DevicePath = new String[8];       // Массив обнаруженных устройств
         String devicePath;                              // Путь расположения конфигурационного файла
         readonly USB_MSC USBMSDevice = new USB_MSC();   // Обьект работы с USBMSC
         readonly byte[] USB_TxData = new byte[512];     // Байтный буфер отправки по USB
@@ -84,7 +84,7 @@ namespace FP23_Tools_v3
                 {
                     // The drive root (for example "E:\") is stored by list position, so the list
                     // index picked by a double click maps straight back to this array.
-                    FP23_DeviceType[i] = dr.Name;
+                    FP23_DevicePath[i] = dr.Name;
                     str[i++] = dr.Name + dr.VolumeLabel;
 
                     // Измерители поддерживается до 8 штук, если больше, то выходим из цикла поиска
@@ -142,9 +142,9 @@ namespace FP23_Tools_v3
                 return;
             }
 
-            // Entries of FP23_DeviceType are never cleared, so a null here means that slot was
+            // Entries of FP23_DevicePath are never cleared, so a null here means that slot was
             // never filled by a scan.
-            if((devicePath = FP23_DeviceType[DevicesList_lixtBox.SelectedIndex]) != null)
+            if((devicePath = FP23_DevicePath[DevicesList_lixtBox.SelectedIndex]) != null)
             {
                 // Считываем конфигурационный файл
                 ReadDeviceConfiguration(devicePath);
@@ -788,7 +788,7 @@ namespace FP23_Tools_v3
 
             // Временные массивы для работ со страницами конфигурации
             Byte[] type_sensor = new Byte[4];
-            StreamReader monitor_stream;
+            StreamReader profile_stream;
             // lines holds 252 entries because the first line of a .cal file is skipped; up to 251
             // values follow it, as many as fit the 512-byte sector from byte 10.
             String[] lines = new String[252];
@@ -859,7 +859,7 @@ namespace FP23_Tools_v3
                                     // Открываем нужный профиль калибровки, без него запись прерываем
                                     try
                                     {
-                                        monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[i].ToString() + ".cal");
+                                        profile_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[i].ToString() + ".cal");
                                     }
                                     catch (IOException ex)
                                     {
@@ -871,8 +871,8 @@ namespace FP23_Tools_v3
                                     num_of_line = 0;
                                     // Reading stops at end of file or after 252 lines, whichever
                                     // comes first.
-                                    while (num_of_line < lines.Length && (lines[num_of_line] = monitor_stream.ReadLine()) != null) { num_of_line++; }
-                                    monitor_stream.Close();
+                                    while (num_of_line < lines.Length && (lines[num_of_line] = profile_stream.ReadLine()) != null) { num_of_line++; }
+                                    profile_stream.Close();
 
                                     for (j = 0; j < num_of_line - 1; j++)
                                     {
@@ -1046,7 +1046,7 @@ namespace FP23_Tools_v3
                         // Открываем нужный профиль калибровки
                         try
                         {
-                            monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                            profile_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
                         }
                         catch (IOException ex)
                         {
@@ -1056,8 +1056,8 @@ namespace FP23_Tools_v3
 
                         // Читаем профиль калибровки
                         num_of_line = 0;
-                        while (num_of_line < lines.Length && (lines[num_of_line] = monitor_stream.ReadLine()) != null) { num_of_line++; }
-                        monitor_stream.Close();
+                        while (num_of_line < lines.Length && (lines[num_of_line] = profile_stream.ReadLine()) != null) { num_of_line++; }
+                        profile_stream.Close();
 
                         for (j = 0; j < num_of_line - 1; j++)
                         {
@@ -1144,7 +1144,7 @@ namespace FP23_Tools_v3
                     // Читаем профиль калибровки нужного сенсора
                     try
                     {
-                        monitor_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
+                        profile_stream = new StreamReader(System.Environment.CurrentDirectory + "\\SensorFiles\\" + type_sensor[SelectedSensor].ToString() + ".cal");
                     }
                     catch (IOException ex)
                     {
@@ -1154,8 +1154,8 @@ namespace FP23_Tools_v3
 
                     // Читаем профиль калибровки
                     num_of_line = 0;
-                    while (num_of_line < lines.Length && (lines[num_of_line] = monitor_stream.ReadLine()) != null) { num_of_line++; }
-                    monitor_stream.Close();
+                    while (num_of_line < lines.Length && (lines[num_of_line] = profile_stream.ReadLine()) != null) { num_of_line++; }
+                    profile_stream.Close();
 
                     for (j = 0; j < num_of_line - 1; j++)
                     {

@@ -14,7 +14,7 @@ namespace FP23_Tools_v3
         /// <summary>
         /// Класс файла настройки сенсора
         /// </summary>
-        internal class FP23SensorSttingFile
+        internal class FP23SensorSettingFile
         {
             private uint    sensorID;       //id сенсора
             private ushort  voltageZero;    //напряжение ноля
@@ -120,7 +120,7 @@ namespace FP23_Tools_v3
         /// <summary>
         /// One instance is reused for every sensor selection and every save.
         /// </summary>
-        private FP23SensorSttingFile SensorFile = new FP23SensorSttingFile();
+        private FP23SensorSettingFile SensorFile = new FP23SensorSettingFile();
 
         private byte SensorID = 0;
         private uint strCount = 0;
