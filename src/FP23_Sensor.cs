@@ -158,17 +158,17 @@ namespace FP23_Tools_v3
             SensorData_listView.Items[1].SubItems[1].Text = String.Format("0x{0:X2}", measData.StateFlags);
             // Voltage arrives in tenths of millivolts (raw 15 shows "1.5" mV), and temperature
             // arrives in hundredths of a degree.
-            SensorData_listView.Items[2].SubItems[1].Text = String.Format("{0:F1}", (float)measData.Voltage / (float)10);
+            SensorData_listView.Items[2].SubItems[1].Text = String.Format("{0:F1}", (float)measData.Voltage / 10);
             SensorData_listView.Items[3].SubItems[1].Text = String.Format("{0:F2}", (float)measData.Temperature / (float)100);
             // Concentration is sent as a scaled integer. For example, raw 1234 with Divider 100
             // and Digital 2 shows "12,34" (the separator comes from the current culture).
-            SensorData_listView.Items[4].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)measData.Concentration / (float)clbrData.Divider);
-            SensorData_listView.Items[5].SubItems[1].Text = String.Format("{0:F1}" + "%", (float)measData.CoefficientTemperature / (float)10);
+            SensorData_listView.Items[4].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", measData.Concentration / clbrData.Divider);
+            SensorData_listView.Items[5].SubItems[1].Text = String.Format("{0:F1}" + "%", (float)measData.CoefficientTemperature / 10);
             SensorData_listView.Items[6].SubItems[1].Text = String.Format("{0:F2}", (float)measData.CoefficientLinear / (float)100);
 
-            Concentration_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)measData.Concentration / (float)clbrData.Divider);
+            Concentration_value.Text = String.Format("{0:F" + clbrData.Digital + "}", measData.Concentration / clbrData.Divider);
             Temperature_value.Text = String.Format("{0:F2}", (float)measData.Temperature / (float)100);
-            Voltage_value.Text = String.Format("{0:F1}", (float)measData.Voltage / (float)10);
+            Voltage_value.Text = String.Format("{0:F1}", (float)measData.Voltage / 10);
 
             // Rolling history: once the buffer is full every older sample shifts left by one, so
             // slot 999 always takes the newest reading. Each call therefore costs a 999-element
@@ -184,7 +184,7 @@ namespace FP23_Tools_v3
 
             // The newest sample is written at index chartSize, the first one at index 0, and the
             // plot loop below draws every stored sample, the newest included.
-            chartBuf[chartSize] = (float)measData.Voltage / (float)10;
+            chartBuf[chartSize] = (float)measData.Voltage / 10;
             chartSize++;
 
             Voltage_chart.Series[0].Points.Clear();
@@ -198,29 +198,29 @@ namespace FP23_Tools_v3
             /* board index  2 */
             /* Файл данных */
             CalibrationFile_listView.Items[0].SubItems[1].Text = String.Format("0x{0:X2}", clbrData.SensorID);
-            CalibrationFile_listView.Items[1].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.SettingConc/ (float)clbrData.Divider);
-            CalibrationFile_listView.Items[2].SubItems[1].Text = String.Format("{0:F1}", (float)clbrData.VoltageZero/(float)10);
-            CalibrationFile_listView.Items[3].SubItems[1].Text = String.Format("{0:F1}", (float)clbrData.VoltageConc/(float)10);
-            CalibrationFile_listView.Items[4].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold1 / (float)clbrData.Divider);
-            CalibrationFile_listView.Items[5].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold2 / (float)clbrData.Divider);
-            CalibrationFile_listView.Items[6].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold3 / (float)clbrData.Divider);
-            CalibrationFile_listView.Items[7].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.MaximalConc / (float)clbrData.Divider);
+            CalibrationFile_listView.Items[1].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.SettingConc / clbrData.Divider);
+            CalibrationFile_listView.Items[2].SubItems[1].Text = String.Format("{0:F1}", (float)clbrData.VoltageZero / 10);
+            CalibrationFile_listView.Items[3].SubItems[1].Text = String.Format("{0:F1}", (float)clbrData.VoltageConc / 10);
+            CalibrationFile_listView.Items[4].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold1 / clbrData.Divider);
+            CalibrationFile_listView.Items[5].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold2 / clbrData.Divider);
+            CalibrationFile_listView.Items[6].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold3 / clbrData.Divider);
+            CalibrationFile_listView.Items[7].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.MaximalConc / clbrData.Divider);
             CalibrationFile_listView.Items[8].SubItems[1].Text = String.Format("{0:D}", clbrData.Digital);
             CalibrationFile_listView.Items[9].SubItems[1].Text = String.Format("{0:D}", clbrData.MinimalTemperature);
             CalibrationFile_listView.Items[10].SubItems[1].Text = String.Format("{0:D}", clbrData.MaximalTemperature);
 
-            VoltageConc_value.Text = String.Format("{0:F1}", (float)clbrData.VoltageConc / (float)10);
-            VoltageNull_value.Text = String.Format("{0:F1}", (float)clbrData.VoltageZero / (float)10);
+            VoltageConc_value.Text = String.Format("{0:F1}", (float)clbrData.VoltageConc / 10);
+            VoltageNull_value.Text = String.Format("{0:F1}", (float)clbrData.VoltageZero / 10);
 
             /* Если не режим настройки или поля параметров настройки пусты */
             if (((measData.StateFlags & 0x01) == 0) || ((SettingConc_value.Text == string.Empty) && (Threshold_1_value.Text == string.Empty) && 
                 (Threshold_2_value.Text == string.Empty) && (Threshold_3_value.Text == string.Empty) && (MaximalConc_value.Text == string.Empty)))
             {
-                SettingConc_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.SettingConc/ (float)clbrData.Divider);
-                Threshold_1_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold1/ (float)clbrData.Divider);
-                Threshold_2_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold2/ (float)clbrData.Divider);
-                Threshold_3_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.Threshold3/ (float)clbrData.Divider);
-                MaximalConc_value.Text = String.Format("{0:F" + clbrData.Digital + "}", (float)clbrData.MaximalConc/ (float)clbrData.Divider);
+                SettingConc_value.Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.SettingConc / clbrData.Divider);
+                Threshold_1_value.Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold1 / clbrData.Divider);
+                Threshold_2_value.Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold2 / clbrData.Divider);
+                Threshold_3_value.Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.Threshold3 / clbrData.Divider);
+                MaximalConc_value.Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.MaximalConc / clbrData.Divider);
             }
 
             multiplier = (uint)clbrData.Divider;
@@ -363,11 +363,11 @@ namespace FP23_Tools_v3
         /// </summary>
         internal void SetSettingParameters(short[] data)
         {
-            SettingConc_value.Text = String.Format("{0:F" + digital + "}", (float)data[3] / (float)multiplier);
-            Threshold_1_value.Text = String.Format("{0:F" + digital + "}", (float)data[4] / (float)multiplier);
-            Threshold_2_value.Text = String.Format("{0:F" + digital + "}", (float)data[5] / (float)multiplier);
-            Threshold_3_value.Text = String.Format("{0:F" + digital + "}", (float)data[6] / (float)multiplier);
-            MaximalConc_value.Text = String.Format("{0:F" + digital + "}", (float)data[7] / (float)multiplier);
+            SettingConc_value.Text = String.Format("{0:F" + digital + "}", (float)data[3] / multiplier);
+            Threshold_1_value.Text = String.Format("{0:F" + digital + "}", (float)data[4] / multiplier);
+            Threshold_2_value.Text = String.Format("{0:F" + digital + "}", (float)data[5] / multiplier);
+            Threshold_3_value.Text = String.Format("{0:F" + digital + "}", (float)data[6] / multiplier);
+            MaximalConc_value.Text = String.Format("{0:F" + digital + "}", (float)data[7] / multiplier);
         }
 
 
@@ -397,7 +397,7 @@ namespace FP23_Tools_v3
                 }
                 // Scales the entered value to device units. Example: text "2,5" with multiplier
                 // 100 gives 2.5 * 10 * 100 = 2500, truncated to int, then 2500 / 10 rounded = 250.
-                int temp1 = (int)(temp * 10.0f * (float)multiplier);
+                int temp1 = (int)(temp * 10.0f * multiplier);
                 return (int)Math.Round(temp1 / 10.0f);
             }
             catch
@@ -509,11 +509,11 @@ namespace FP23_Tools_v3
                     double minY = Voltage_chart.ChartAreas[0].AxisY.Minimum;
                     double maxY = Voltage_chart.ChartAreas[0].AxisY.Maximum;
 
-                    Voltage_chart.ChartAreas[0].AxisX.Minimum = minX + Math.Round((double)MouseDownX * (maxX - minX) / (double)(CHART_X_MAX - CHART_X_MIN));
-                    Voltage_chart.ChartAreas[0].AxisX.Maximum = minX + Math.Round((double)MouseUpX * (maxX - minX) / (double)(CHART_X_MAX - CHART_X_MIN));
+                    Voltage_chart.ChartAreas[0].AxisX.Minimum = minX + Math.Round(MouseDownX * (maxX - minX) / (CHART_X_MAX - CHART_X_MIN));
+                    Voltage_chart.ChartAreas[0].AxisX.Maximum = minX + Math.Round(MouseUpX * (maxX - minX) / (CHART_X_MAX - CHART_X_MIN));
 
-                    Voltage_chart.ChartAreas[0].AxisY.Minimum = minY + Math.Round((double)((CHART_Y_MAX - CHART_Y_MIN) - MouseUpY) * (maxY - minY) / (double)(CHART_Y_MAX - CHART_Y_MIN));
-                    Voltage_chart.ChartAreas[0].AxisY.Maximum = minY + Math.Round((double)((CHART_Y_MAX - CHART_Y_MIN) - MouseDownY) * (maxY - minY) / (double)(CHART_Y_MAX - CHART_Y_MIN));
+                    Voltage_chart.ChartAreas[0].AxisY.Minimum = minY + Math.Round(((CHART_Y_MAX - CHART_Y_MIN) - MouseUpY) * (maxY - minY) / (CHART_Y_MAX - CHART_Y_MIN));
+                    Voltage_chart.ChartAreas[0].AxisY.Maximum = minY + Math.Round(((CHART_Y_MAX - CHART_Y_MIN) - MouseDownY) * (maxY - minY) / (CHART_Y_MAX - CHART_Y_MIN));
                 }
                 else if ((MouseDownX > MouseUpX) && (MouseDownY > MouseUpY))
                 {

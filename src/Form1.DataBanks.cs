@@ -84,7 +84,7 @@ namespace FP23_Tools_v3
                     StandbyCurrent = (UInt16)((data[27] << 8) | data[26]);
                     StandbyTimeToEmpty = (UInt16)((data[29] << 8) | data[28]);
                     // Only the low byte at 30 is read for state of health; byte 31 is ignored.
-                    StateOfHealth = (UInt16)(data[30]);
+                    StateOfHealth = data[30];
                     CycleCount = (UInt16)((data[33] << 8) | data[32]);
                     StateOfCharge = (UInt16)((data[35] << 8) | data[34]);
                     InstantaneousCurrent = (UInt16)((data[37] << 8) | data[36]);
@@ -294,7 +294,7 @@ namespace FP23_Tools_v3
                     minTemp = (Int16)((data[153 + 24 * num] << 8) | data[152 + 24 * num]);
                     maxTemp = (UInt16)((data[155 + 24 * num] << 8) | data[154 + 24 * num]);
                     // The optical flag byte at +22 is read here but has no accessor in this class.
-                    optFlag = (Byte)data[156 + 24 * num];
+                    optFlag = data[156 + 24 * num];
                 }
                 public Byte SensorID { get => (Byte)id; }
                 public UInt32 VoltageZero { get => voltZero; }
@@ -362,12 +362,12 @@ namespace FP23_Tools_v3
                     C = (Int16)((data[19 + num * 33] << 8) | data[18 + num * 33]);
                     C1 = (Int16)((data[21 + num * 33] << 8) | data[20 + num * 33]);
                     Status = (UInt16)((data[23 + num * 33] << 8) | data[22 + num * 33]);
-                    LengthSerialNumber = (Byte)data[24 + num * 33];
+                    LengthSerialNumber = data[24 + num * 33];
 
                     // All 8 serial bytes are always copied whatever the length byte says.
                     for (int i = 0; i < 8; i++)
                     {
-                        SerialNumber[i] = (Byte)data[25 + num * 33 + i];
+                        SerialNumber[i] = data[25 + num * 33 + i];
                     }
 
                     C2 = (Int16)((data[34 + num * 33] << 8) | data[33 + num * 33]);

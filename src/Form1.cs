@@ -179,7 +179,7 @@ namespace FP23_Tools_v3
                 // Выделяем память под массив байт размером с файл конфигурации.
                 byte[] bytes = new byte[configFile.Length];
                 // Считываем весь файл конфигурации в выделенный массив
-                int numBytesToRead = (int)bytes.Length;
+                int numBytesToRead = bytes.Length;
                 // A single Read is trusted to return the whole file; a short read sends the form
                 // back to search mode instead of parsing a partial buffer.
                 int numBytesRead = configFile.Read(bytes, 0, numBytesToRead);
@@ -284,7 +284,7 @@ namespace FP23_Tools_v3
                 BatteryVoltage_value.Text = FP23_Bank1.Battery.GetVoltage().ToString();
                 // The device reports battery temperature in hundredths of a degree; for example a
                 // raw 2537 is shown as "25.37".
-                BatteryTemperature_value.Text = String.Format("{0:F2}", (float)((float)(FP23_Bank1.Battery.GetTemperature()) / 100.0));
+                BatteryTemperature_value.Text = String.Format("{0:F2}", FP23_Bank1.Battery.GetTemperature() / 100.0);
                 BatteryRemainingCapacity_value.Text = FP23_Bank1.Battery.GetRemainingCapacity().ToString();
                 BatteryStateOfCharge_value.Text = FP23_Bank1.Battery.GetStateOfCharge().ToString();
                 BatteryStateOfHealth_value.Text = FP23_Bank1.Battery.GetStateOfHealth().ToString();
@@ -468,8 +468,8 @@ namespace FP23_Tools_v3
 
             // Bytes 25 and 27 are kept whole because bit 0x10 in each holds the "keep CH4/C3H8
             // switch" choice read back below.
-            ConfigDevice.OpticSensorSwitchFlag = (Byte)data[25];
-            ConfigDevice.ThermoSensorSwitchFlag = (Byte)data[27];
+            ConfigDevice.OpticSensorSwitchFlag = data[25];
+            ConfigDevice.ThermoSensorSwitchFlag = data[27];
             
             // Any nonzero byte counts as enabled, not just 1.
             if (data[24] != 0) { ConfigDevice.UsingDebugPinsFlag = true; }
@@ -486,7 +486,7 @@ namespace FP23_Tools_v3
                 if ((data[32] == 0) || (data[32] > 31))
                 {
                     // Во всех остальных случаях номер стандартный
-                    ConfigDevice.DeviceID = Encoding.ASCII.GetBytes("XXXXXXXXXX"); ;
+                    ConfigDevice.DeviceID = Encoding.ASCII.GetBytes("XXXXXXXXXX");
                 }
                 else
                 {
@@ -792,7 +792,7 @@ namespace FP23_Tools_v3
             // lines holds 252 entries because the first line of a .cal file is skipped; up to 251
             // values follow it, as many as fit the 512-byte sector from byte 10.
             String[] lines = new String[252];
-            int num_of_line = 0; ;
+            int num_of_line = 0;
             Int16[] val = new Int16[256];
 
             FP23_Sensor[] sensor = { fP23_Sensor1, fP23_Sensor2, fP23_Sensor3, fP23_Sensor4 };
@@ -1071,7 +1071,7 @@ namespace FP23_Tools_v3
                         USB_TxData[3] = 0x07;                       // Записать в калибровочную таблицу нужного датчика новые значения
 
                         // The target is the selected slot; SelectedSensor must not be 0xFF here.
-                        USB_TxData[4] = (Byte)(SelectedSensor);     // Записать в нужный датчик...
+                        USB_TxData[4] = SelectedSensor;             // Записать в нужный датчик...
                         USB_TxData[5] = 0x00;                       // Смещение записи нулевое
 
                         USB_TxData[6] = 0x00;

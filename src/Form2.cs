@@ -260,11 +260,11 @@ namespace FP23_Tools_v3
             VoltageConc_value.Text = SensorFile.VoltageConc.ToString();
             // The file integer is divided by the divider and printed with that many decimals. For
             // 250 with 2 places, the format is "{0:F2}" and the box shows "2.50".
-            SettingConc_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", (float)(SensorFile.SettingConc / SensorFile.Divider));
-            Threshold_1_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", (float)(SensorFile.Threshold_1 / SensorFile.Divider));
-            Threshold_2_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", (float)(SensorFile.Threshold_2 / SensorFile.Divider));
-            Threshold_3_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", (float)(SensorFile.Threshold_3 / SensorFile.Divider));
-            MaximalConc_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", (float)(SensorFile.MaximalConc / SensorFile.Divider));
+            SettingConc_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", SensorFile.SettingConc / SensorFile.Divider);
+            Threshold_1_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", SensorFile.Threshold_1 / SensorFile.Divider);
+            Threshold_2_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", SensorFile.Threshold_2 / SensorFile.Divider);
+            Threshold_3_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", SensorFile.Threshold_3 / SensorFile.Divider);
+            MaximalConc_value.Text = string.Format("{0:F" + SensorFile.NumOfDigPlaces.ToString() + "}", SensorFile.MaximalConc / SensorFile.Divider);
             NumOfDigPlaces_value.Text = SensorFile.NumOfDigPlaces.ToString();
             MinimalTemp_value.Text = SensorFile.MinimalTemp.ToString();
             MaximalTemp_value.Text = SensorFile.MaximalTemp.ToString();
@@ -313,17 +313,17 @@ namespace FP23_Tools_v3
         private void SettingParam_keyPress(object sender, KeyPressEventArgs e)
         {
             //запрет ввода символов, кроме цифр
-            if (!(((e.KeyChar >= (char)(48)) && (e.KeyChar <= (char)(57))) ||
-                 (e.KeyChar == (char)(44)) ||
-                 (e.KeyChar == (char)(46)) ||
-                 (e.KeyChar == (char)(45)) ||
-                 (e.KeyChar == (char)(08))))
+            if (!(((e.KeyChar >= '0') && (e.KeyChar <= '9')) ||
+                 (e.KeyChar == ',') ||
+                 (e.KeyChar == '.') ||
+                 (e.KeyChar == '-') ||
+                 (e.KeyChar == '\b')))
 
                 e.Handled = true;
 
             // A typed period or comma is turned into the decimal separator of the current culture,
             // the only one that reaches the box and the one float.Parse accepts.
-            if (e.KeyChar == (char)(46) || e.KeyChar == (char)(44)) e.KeyChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
+            if (e.KeyChar == '.' || e.KeyChar == ',') e.KeyChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
         }
 
         /// <summary>
