@@ -148,7 +148,6 @@ namespace FP23_Tools_v3
 
             }
 
-            /* board index  1 */
             for (int i = 0; i < units.Length; i++)
             {
                 units[i].Text = this.units;
@@ -195,7 +194,6 @@ namespace FP23_Tools_v3
                 Voltage_chart.Series[0].Points.AddXY(i, chartBuf[i]);
             }
 
-            /* board index  2 */
             /* Файл данных */
             CalibrationFile_listView.Items[0].SubItems[1].Text = String.Format("0x{0:X2}", clbrData.SensorID);
             CalibrationFile_listView.Items[1].SubItems[1].Text = String.Format("{0:F" + clbrData.Digital + "}", clbrData.SettingConc / clbrData.Divider);
@@ -226,7 +224,6 @@ namespace FP23_Tools_v3
             multiplier = (uint)clbrData.Divider;
             digital = clbrData.Digital;
 
-            /* board index  3 */
             /* Отображение состояния сенсора */
             if ((measData.StateFlags & 0x01) == 0x01)
             {
